@@ -132,8 +132,8 @@ namespace ProgettoAzienda.Tests
             Assert.Equal("22", lista[15]);
         }
 
-        [Fact]
-        public void MessaggiSullaConsole()
+        //esegue l'azione con Console.Out rediretto e cultura invariante, e restituisce quanto scritto
+        static string UscitaConsole(Action azione)
         {
             var uscita = new StringWriter();
             var console = Console.Out;
@@ -142,38 +142,40 @@ namespace ProgettoAzienda.Tests
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             try
             {
-                StrumentiMessaggi.MessaggioTriangolo(3, 4, 8);
-                StrumentiMessaggi.MessaggioMaggioreOUguale("b", "a");
-                StrumentiMessaggi.MessaggioDatoCalcolato("Giorni: ", 7);
-                StrumentiMessaggi.MessaggioDatoCalcolato("Media: ", 2.5);
-                StrumentiMessaggi.Messaggio("fine", true);
+                azione();
             }
             finally
             {
                 Console.SetOut(console);
                 Thread.CurrentThread.CurrentCulture = cultura;
             }
+            return uscita.ToString();
+        }
+
+        [Fact]
+        public void MessaggiSullaConsole()
+        {
+            string scritto = UscitaConsole(() =>
+            {
+                StrumentiMessaggi.MessaggioTriangolo(3, 4, 8);
+                StrumentiMessaggi.MessaggioMaggioreOUguale("b", "a");
+                StrumentiMessaggi.MessaggioDatoCalcolato("Giorni: ", 7);
+                StrumentiMessaggi.MessaggioDatoCalcolato("Media: ", 2.5);
+                StrumentiMessaggi.Messaggio("fine", true);
+            });
             var a_capo = Environment.NewLine;
             Assert.Equal("3 4 8 devono essere lati di un triangolo" + a_capo
                 + "b devono essere  maggiore o uguale di a" + a_capo
-                + "Giorni: 7" + a_capo + "Media: 2.5" + a_capo + "fine", uscita.ToString());
+                + "Giorni: 7" + a_capo + "Media: 2.5" + a_capo + "fine", scritto);
         }
 
         [Fact]
         public void MessaggioNumeroRealePositivoApreIlDialogoAttenzione()
         {
-            var uscita = new StringWriter();
-            var console = Console.Out;
-            Console.SetOut(uscita);
-            try
-            {
-                Assert.Equal("Attenzione", TitoloDialogo(() => StrumentiMessaggi.MessaggioNumeroRealePositivo("-3")));
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            Assert.Equal("", uscita.ToString());
+            string titolo = null;
+            Assert.Equal("", UscitaConsole(() =>
+                titolo = TitoloDialogo(() => StrumentiMessaggi.MessaggioNumeroRealePositivo("-3"))));
+            Assert.Equal("Attenzione", titolo);
         }
     }
 }
