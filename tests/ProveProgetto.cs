@@ -80,6 +80,7 @@ namespace ProgettoAzienda.Tests
             using (var form = new frmInserimentoDati())
             {
                 form.Show();
+                Assert.Equal("Attenzione", TitoloDialogo(Pulsante(form, "btnRileggi").PerformClick));
                 foreach (var valori in new[] { Donna, Uomo })
                 {
                     Riempi(form, valori);
@@ -105,10 +106,10 @@ namespace ProgettoAzienda.Tests
                 var precedente = Operaio(form);
 
                 form.Controls["edtRetribuzione"].Text = "abc";
-                Assert.Throws<FormatException>(() => memorizza.PerformClick());
+                Assert.Equal("Attenzione", TitoloDialogo(memorizza.PerformClick));
                 Riempi(form, Uomo);
                 form.Controls["edtFerieGodute"].Text = "200";
-                Assert.Throws<OverflowException>(() => memorizza.PerformClick());
+                Assert.Equal("Attenzione", TitoloDialogo(memorizza.PerformClick));
                 Assert.Same(precedente, Operaio(form));
             }
         }

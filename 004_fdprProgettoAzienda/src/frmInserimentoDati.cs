@@ -742,7 +742,7 @@ namespace fdprProgettoAzienda
 			// Each numeric box is converted in turn. Text that is not a number, including an empty
 			// box, throws a FormatException. A value outside the field's type throws an
 			// OverflowException. A throw stops the method before the Operai is built, so any
-			// previous OggettoOperaio stays in place.
+			// previous OggettoOperaio stays in place; btnMemorizza_Click reports it.
 			Retribuzione        = Convert.ToInt32(edtRetribuzione.Text);
 			// The sbyte fields accept only -128 to 127, so "200" days overflows while "127" is
 			// accepted.
@@ -767,8 +767,12 @@ namespace fdprProgettoAzienda
 		//procedura per la definizione dell'evento Rileggi
 		private void frmInserimentoDati_Rileggi()
 		{
-			// Memorizza must have run at least once before this, because OggettoOperaio is only
-			// assigned there and is null until then.
+			// OggettoOperaio is only assigned by Memorizza: until then there is nothing to show.
+			if( OggettoOperaio == null )
+			{
+				StrumentiMessaggi.Messaggio("Nessun operaio memorizzato: premere prima Memorizza","Attenzione");
+				return;
+			}
 			Liste l=new Liste();
 			//creazione di uno StringBuilder per la creazione di una stringa unica che contenga tutti i dati inseriti
 			System.Text.StringBuilder Messaggio=new System.Text.StringBuilder();
@@ -813,7 +817,14 @@ namespace fdprProgettoAzienda
 		{
 			// Memorizza replaces OggettoOperaio on every successful click, so Rileggi always shows
 			// the most recently stored worker.
-			frmInserimentoDati_Memorizza();
+			try
+			{
+				frmInserimentoDati_Memorizza();
+			}
+			catch( Exception ex ) when( ex is FormatException || ex is OverflowException )
+			{
+				StrumentiMessaggi.MessaggioDatoNonCorretto("I dati numerici","numeri interi (ferie, permessi, turni e Mal. pre fino a 127)","Attenzione");
+			}
 		}
 		//FINE btnMemorizza_Click
 		//gestione dell'evento per il Rileggi
