@@ -54,9 +54,9 @@ namespace fdprProgettoAzienda
 		private System.Windows.Forms.TextBox edtTelefonoCellulare;
 		private System.Windows.Forms.Label lblTelefonoCellulare;
 		private System.Windows.Forms.TextBox edtPostMaternita;
-		private System.Windows.Forms.Label lblPostmatenirta;
+		private System.Windows.Forms.Label lblPostMaternita;
 		private System.Windows.Forms.TextBox edtPreMaternita;
-		private System.Windows.Forms.Label lblPrematenirta;
+		private System.Windows.Forms.Label lblPreMaternita;
 		private System.Windows.Forms.GroupBox grpOpzioni;
 		private System.Windows.Forms.Button btnEsci;
 		private System.Windows.Forms.Button btnRileggi;
@@ -150,9 +150,9 @@ namespace fdprProgettoAzienda
 			this.edtTelefonoCellulare = new System.Windows.Forms.TextBox();
 			this.lblTelefonoCellulare = new System.Windows.Forms.Label();
 			this.edtPostMaternita = new System.Windows.Forms.TextBox();
-			this.lblPostmatenirta = new System.Windows.Forms.Label();
+			this.lblPostMaternita = new System.Windows.Forms.Label();
 			this.edtPreMaternita = new System.Windows.Forms.TextBox();
-			this.lblPrematenirta = new System.Windows.Forms.Label();
+			this.lblPreMaternita = new System.Windows.Forms.Label();
 			this.grpOpzioni = new System.Windows.Forms.GroupBox();
 			this.btnMemorizza = new System.Windows.Forms.Button();
 			this.btnRileggi = new System.Windows.Forms.Button();
@@ -565,14 +565,14 @@ namespace fdprProgettoAzienda
 			this.edtPostMaternita.TabIndex = 51;
 
 			// 
-			// lblPostmatenirta
+			// lblPostMaternita
 			// 
-			this.lblPostmatenirta.AutoSize = true;
-			this.lblPostmatenirta.Location = new System.Drawing.Point(445, 122);
-			this.lblPostmatenirta.Name = "lblPostmatenirta";
-			this.lblPostmatenirta.Size = new System.Drawing.Size(53, 13);
-			this.lblPostmatenirta.TabIndex = 50;
-			this.lblPostmatenirta.Text = "Mal. post:";
+			this.lblPostMaternita.AutoSize = true;
+			this.lblPostMaternita.Location = new System.Drawing.Point(445, 122);
+			this.lblPostMaternita.Name = "lblPostMaternita";
+			this.lblPostMaternita.Size = new System.Drawing.Size(53, 13);
+			this.lblPostMaternita.TabIndex = 50;
+			this.lblPostMaternita.Text = "Mal. post:";
 
 			// 
 			// edtPreMaternita
@@ -583,14 +583,14 @@ namespace fdprProgettoAzienda
 			this.edtPreMaternita.TabIndex = 49;
 
 			// 
-			// lblPrematenirta
+			// lblPreMaternita
 			// 
-			this.lblPrematenirta.AutoSize = true;
-			this.lblPrematenirta.Location = new System.Drawing.Point(445, 162);
-			this.lblPrematenirta.Name = "lblPrematenirta";
-			this.lblPrematenirta.Size = new System.Drawing.Size(48, 13);
-			this.lblPrematenirta.TabIndex = 48;
-			this.lblPrematenirta.Text = "Mal. pre:";
+			this.lblPreMaternita.AutoSize = true;
+			this.lblPreMaternita.Location = new System.Drawing.Point(445, 162);
+			this.lblPreMaternita.Name = "lblPreMaternita";
+			this.lblPreMaternita.Size = new System.Drawing.Size(48, 13);
+			this.lblPreMaternita.TabIndex = 48;
+			this.lblPreMaternita.Text = "Mal. pre:";
 
 			// 
 			// grpOpzioni
@@ -653,9 +653,9 @@ namespace fdprProgettoAzienda
 			this.Controls.Add( this.edtTelefonoCellulare );
 			this.Controls.Add( this.lblTelefonoCellulare );
 			this.Controls.Add( this.edtPostMaternita );
-			this.Controls.Add( this.lblPostmatenirta );
+			this.Controls.Add( this.lblPostMaternita );
 			this.Controls.Add( this.edtPreMaternita );
-			this.Controls.Add( this.lblPrematenirta );
+			this.Controls.Add( this.lblPreMaternita );
 			this.Controls.Add( this.edtMansione );
 			this.Controls.Add( this.lblMansione );
 			this.Controls.Add( this.edtRetribuzione );
