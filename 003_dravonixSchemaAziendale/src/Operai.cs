@@ -1,4 +1,3 @@
-using System;
 using evreRo;
 namespace dravonixSchemaAziendale
 {
@@ -42,8 +41,7 @@ namespace dravonixSchemaAziendale
         /// </summary>
         public void set_GiorniPreMaternita(sbyte GiorniPreMaternita)
         {
-            String a = get_Sesso();
-            if (a.Equals("DONNA"))
+            if (get_Sesso().Equals("DONNA"))
             {
                 this.GiorniPreMaternita = GiorniPreMaternita;
 
@@ -57,8 +55,7 @@ namespace dravonixSchemaAziendale
         /// </summary>
         public void set_GiorniPostMaternita(int GiorniPostMaternita)
         {
-            String a = get_Sesso();
-            if (a.Equals("DONNA"))
+            if (get_Sesso().Equals("DONNA"))
             {
                 this.GiorniPostMaternita=GiorniPostMaternita;
             }

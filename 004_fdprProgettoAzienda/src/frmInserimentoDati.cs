@@ -773,7 +773,7 @@ namespace fdprProgettoAzienda
 				StrumentiMessaggi.Messaggio("Nessun operaio memorizzato: premere prima Memorizza","Attenzione");
 				return;
 			}
-			Liste l=new Liste();
+			Liste l;
 			//creazione di uno StringBuilder per la creazione di una stringa unica che contenga tutti i dati inseriti
 			System.Text.StringBuilder Messaggio=new System.Text.StringBuilder();
 			//tutti i dati inseriti vengono memorizzati in una lista di stringhe
